@@ -23,7 +23,7 @@ namespace TELVOVIO.WEB
             // standard menu.
             if (TELVOVIO.Dados.SiglaCliente.Sigla == TELVOVIO.Dados.SiglaCliente.TipoCliente.IDEAL)
             {
-                this.MasterPageFile = "~/ MasterPageLateralMenu.Master";
+                this.MasterPageFile = "~/MasterPageLateralMenu.Master";
             }
             else
             {

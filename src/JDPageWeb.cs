@@ -1,0 +1,6 @@
+namespace TELVOVIO.WEB
+{
+    public class JDPageWeb : System.Web.UI.Page
+    {
+    }
+}
